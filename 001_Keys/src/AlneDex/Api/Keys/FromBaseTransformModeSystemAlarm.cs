@@ -1,0 +1,16 @@
+namespace AlneDex.Api.Keys
+{
+	using AlneDex.Api;
+	using AlneDex.Client;
+	using AlneDex.Engine;
+	using AlneDex.Shared;
+	using System.Runtime.CompilerServices;
+
+	internal class FromBaseTransformModeSystemAlarm
+	{
+		/// <summary>
+		/// Static field shared process-wide; starts false and has no synchronization.
+		/// </summary>
+		internal static bool flag;
+	}
+}

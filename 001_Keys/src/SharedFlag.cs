@@ -1,0 +1,7 @@
+internal class SharedFlag
+{
+    /// <summary>
+    /// Static, so one value per process; starts false until set.
+    /// </summary>
+    internal static bool Value;
+}

@@ -1,0 +1,7 @@
+public class AllowgetModule : object
+{
+    /// <summary>
+    /// Static field defaults to false; shared process-wide across all readers and writers.
+    /// </summary>
+    internal static bool Enabled;
+}

@@ -1,0 +1,15 @@
+namespace AlneDex.Client.AP
+{
+    using AlneDex.EmbeddedCode;
+    using AlneDex.EmbeddedCode.Query;
+    using System.Resources;
+    using System.Windows.Forms;
+
+    public class HSTRINGHEADERCompare
+    {
+        /// <summary>
+        /// Static, so one value per AppDomain; false until set.
+        /// </summary>
+        internal static bool flag;
+    }
+}

@@ -1,0 +1,7 @@
+namespace AlneDex.Client
+{
+    public class GetTypeInfoCountPosition
+    {
+        internal static bool IsEnabled;
+    }
+}

@@ -1,0 +1,7 @@
+public class GetDateTimeIsName
+{
+    /// <summary>
+    /// Process-wide flag, false until set; only this assembly can change it.
+    /// </summary>
+    internal static bool isSet;
+}

@@ -1,0 +1,7 @@
+public class PrimaryIdentitySelectorDnsName
+{
+    /// <summary>
+    /// Starts false; one value shared by all code in the AppDomain.
+    /// </summary>
+    internal static bool isEnabled;
+}

@@ -1,0 +1,4 @@
+public class RequireFullTryPopRange
+{
+    internal static bool isEnabled = false;
+}

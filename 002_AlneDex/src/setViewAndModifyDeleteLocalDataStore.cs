@@ -1,0 +1,4 @@
+public class setViewAndModifyDeleteLocalDataStore
+{
+    internal static bool Value;
+}
