@@ -1,5 +1,3 @@
-using AlneDex.Engine;
-
 /// <summary>
 /// Holds one process-wide flag; instances carry no data of their own.
 /// </summary>

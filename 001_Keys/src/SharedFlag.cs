@@ -1,3 +1,6 @@
+/// <summary>
+/// Process-wide switch shared by all readers and writers.
+/// </summary>
 internal class SharedFlag
 {
     /// <summary>

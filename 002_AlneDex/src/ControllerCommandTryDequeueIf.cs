@@ -1,11 +1,6 @@
-using AlneDex_Client;
-using AlneDex.Engine;
-using AlneDex.Engine.Commands;
-using AlneDex.Engine.Commands.BaseTypes;
-using AlneDex.GlueCode;
+using AlneDex.Client;
 using System.Collections.Concurrent;
 using System.Windows.Forms;
-using AlneDex.Cpu;
 using System.Drawing.Drawing2D;
 using System.Security;
 

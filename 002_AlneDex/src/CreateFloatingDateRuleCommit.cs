@@ -1,5 +1,3 @@
-using AlneDex.EmbeddedCode;
-
 // ReSharper disable once CheckNamespace
 public class CreateFloatingDateRuleCommit
 

@@ -1,7 +1,4 @@
 using AlneDex.Client;
-using AlneDex.EmbeddedCode;
-using AlneDex.Engine;
-using AlneDex.Shared;
 
 /// <summary>
 /// Holds one process-wide static flag shared across the client.

@@ -1,5 +1,3 @@
-using AlneDex.EmbeddedCode;
-
 public class NativeVariantUCOMIPersistFile
 {	
 	/// <summary>

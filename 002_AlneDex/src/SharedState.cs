@@ -2,7 +2,6 @@ using System.IO.Compression;
 
 using System.Security.AccessControl;
 using System.Security.Principal;
-using AlneDex.EmbeddedCode;
 
 /// <summary>
 /// Holds one process-wide on/off flag shared across the library.

@@ -1,5 +1,4 @@
 using System.Web.Services.Protocols;
-using AlneDex.Shared.ConfInterface;
 
 namespace AlneDex.Client
 {

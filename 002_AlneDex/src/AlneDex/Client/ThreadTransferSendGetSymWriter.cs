@@ -1,5 +1,3 @@
-using AlneDex.Engine.SymbolStorage;
-
 namespace AlneDex.Client
 {
 	public class ThreadTransferSendGetSymWriter

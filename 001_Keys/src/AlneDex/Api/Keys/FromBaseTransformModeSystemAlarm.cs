@@ -2,8 +2,6 @@ namespace AlneDex.Api.Keys
 {
 	using AlneDex.Api;
 	using AlneDex.Client;
-	using AlneDex.Engine;
-	using AlneDex.Shared;
 	using System.Runtime.CompilerServices;
 
 	internal class FromBaseTransformModeSystemAlarm

@@ -1,7 +1,5 @@
 namespace AlneDex.Client.AP
 {
-    using AlneDex.EmbeddedCode;
-    using AlneDex.EmbeddedCode.Query;
     using System.Resources;
     using System.Windows.Forms;
 
