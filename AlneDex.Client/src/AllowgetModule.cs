@@ -1,4 +1,4 @@
-public class AllowgetModule : object
+public class AllowgetModule
 {
     /// <summary>
     /// Static field defaults to false; shared process-wide across all readers and writers.

@@ -5,5 +5,5 @@ public class SubscribeServerIdentity
     /// <summary>
     /// One process-wide value for the assembly; starts false, unsynchronized across threads.
     /// </summary>
-    internal static bool Flag = default(bool);
+    internal static bool Flag;
 }
